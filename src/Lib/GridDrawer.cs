@@ -42,8 +42,8 @@ namespace GridDemo
       if (GridDrawer.__module_initialized__)
         return;
       GridDrawer.__module_initialized__ = true;
-      PABCSystem.PABCSystem.__CONFIG__.Add("locale", (object) "ru");
-      PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", (object) "ru-RU");
+      PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
+      PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
       __RedirectIOMode.__RedirectIOMode.__InitModule__();
       GraphABC.GraphABC.__InitModule__();
       PABCSystem.PABCSystem.__InitModule__();
