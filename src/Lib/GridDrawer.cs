@@ -18,9 +18,8 @@ namespace GridDemo
       GraphABC.GraphABC.SetWindowWidth(600);
       GraphABC.GraphABC.SetWindowHeight(600);
       GridDrawer.x = 0;
-      int y = 600;
       GridDrawer.x = 30;
-      if (GridDrawer.x <= y)
+      if (GridDrawer.x <= 600)
       {
         while (true)
         {
@@ -30,7 +29,7 @@ namespace GridDemo
             GraphABC.GraphABC.Line(0, GridDrawer.x, 600, GridDrawer.x);
             PABCSystem.PABCSystem.Sleep(60);
           }
-          if (GridDrawer.x >= y)
+          if (GridDrawer.x >= 600)
             break;
           GridDrawer.x++;
         }
