@@ -71,9 +71,9 @@ public class ModuleInfoAttribute : System.Attribute
   public string ModuleNames;
   public int count;
 
-  public ModuleInfoAttribute(int i, string j)
+  public ModuleInfoAttribute(int count, string moduleNames)
   {
-    this.count = i;
-    this.ModuleNames = j;
+    this.count = count;
+    this.ModuleNames = moduleNames;
   }
 }
