@@ -61,7 +61,7 @@ namespace GridDemo
   public class ModuleSourceAttribute : System.Attribute
   {
     public ModuleSourceAttribute()
-        {
+    {
     }
   }
 }
